@@ -1,0 +1,8 @@
+// Stand-in for the outside namespace QS._qss_x_.Qsm_: not the real library, only the types and members the generated
+// classes in src/ use, written from their callers.
+namespace QS._qss_x_.Qsm_
+{
+    public struct QsmControl_
+    {
+    }
+}
