@@ -6,14 +6,17 @@ namespace Demo
     {
         global::QS.Fx.Endpoint.Classes.IExportedInterface<global::Demo.ICameraOps> Camera { get; }
     }
+
     public interface ICameraManager
     {
         global::QS.Fx.Endpoint.Classes.IExportedInterface<global::Demo.ICameraManagerOps> CameraManager { get; }
     }
+
     public interface ICameraManagerOps
     {
         global::Demo.UpdateWindowEvent UpdateCamera(global::Demo.Window_XStateEvent _p_1);
     }
+
     public interface ICameraOps
     {
         void LookVertical(float _p_0, bool _p_1);
@@ -38,25 +41,31 @@ namespace Demo
         global::Demo.UpdateWindowEvent GetState();
         void BroadcastState();
     }
+
     public class InputState
     {
     }
+
     public interface ITextRendererClient
     {
         global::QS.Fx.Endpoint.Classes.IDualInterface<global::Demo.ITextRendererOps, global::Demo.ITextRendererClientOps> TextRendererClient { get; }
     }
+
     public interface ITextRendererClientOps
     {
         void CurrentLocation(global::MapLibrary.Location _p_0, global::MapLibrary.Location _p_1, global::MapLibrary.Location _p_2);
     }
+
     public interface ITextRendererOps
     {
         void DrawText(global::Demo.Xna.Vector3 _p_0, string[] _p_1);
         void FlushContent();
     }
+
     public class UpdateWindowEvent
     {
     }
+
     public struct Window_XStateEvent
     {
     }

@@ -5,6 +5,7 @@ namespace GOBaseLibrary.Common
     public class NodeList
     {
     }
+
     public class Rumor
     {
     }
@@ -15,9 +16,11 @@ namespace GOBaseLibrary.Interfaces
     public interface IGossip
     {
     }
+
     public interface IGraphElement
     {
     }
+
     public interface ISubscription
     {
     }

@@ -5,9 +5,11 @@ namespace GOTransport.Frontend
     public class GOServiceRequest
     {
     }
+
     public class GOServiceResponse
     {
     }
+
     public interface IGORequest
     {
         bool Ready();
@@ -28,12 +30,14 @@ namespace GOTransport.Frontend
         void InitializationComplete();
         global::GOBaseLibrary.Common.Rumor BeginToFetch();
     }
+
     public interface IGOResponse
     {
         void Ready();
         void Alert(global::GOBaseLibrary.Common.Rumor _p_0);
         void Notify(global::QS.Fx.Object.IReference<global::QS.Fx.Object.Classes.IObject> _p_0);
     }
+
     public interface IGOTransport
     {
         global::QS.Fx.Endpoint.Classes.IDualInterface<global::GOTransport.Frontend.IGOResponse, global::GOTransport.Frontend.IGORequest> goTransport { get; }

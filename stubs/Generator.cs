@@ -8,10 +8,12 @@ namespace Generator
         double Interval();
         int Length();
     }
+
     public interface IIntervalObject
     {
         global::QS.Fx.Endpoint.Classes.IExportedInterface<global::Generator.IIntervalInterface> Generator { get; }
     }
+
     public class TimedMessage
     {
     }

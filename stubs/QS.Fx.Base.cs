@@ -32,30 +32,39 @@ namespace QS.Fx.Base
         {
         }
     }
+
     public class Address
     {
     }
+
     public class ID
     {
     }
+
     public class Identifier
     {
     }
+
     public class Incarnation
     {
     }
+
     public class Index
     {
     }
+
     public class MessageIdentifier
     {
     }
+
     public class TreeConfiguration
     {
     }
+
     public class UINT128
     {
     }
+
     public class UINT64
     {
     }

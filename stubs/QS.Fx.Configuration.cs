@@ -5,6 +5,7 @@ namespace QS.Fx.Configuration
     public class Configuration
     {
     }
+
     public interface IConfiguration
     {
     }

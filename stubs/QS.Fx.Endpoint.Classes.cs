@@ -5,18 +5,23 @@ namespace QS.Fx.Endpoint.Classes
     public interface IDualInterface<T0, T1>
     {
     }
+
     public interface IEndpoint
     {
     }
+
     public interface IExportedInterface<T0>
     {
     }
+
     public interface IExportedUI_X
     {
     }
+
     public interface IExportedUI
     {
     }
+
     public interface IImportedInterface<T0>
     {
     }

@@ -7,6 +7,7 @@ namespace QS.Fx.Object
     {
         void Enqueue(QS.Fx.Base.IEvent _e);
     }
+
     public interface IReference<T0>
     {
     }

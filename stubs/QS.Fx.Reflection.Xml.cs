@@ -5,18 +5,23 @@ namespace QS.Fx.Reflection.Xml
     public struct EndpointClass
     {
     }
+
     public class InterfaceClass
     {
     }
+
     public class Object
     {
     }
+
     public class ObjectClass
     {
     }
+
     public class Objects
     {
     }
+
     public class ValueClass
     {
     }

@@ -5,24 +5,31 @@ namespace QS.Fx.Reflection
     public interface IComponentClass
     {
     }
+
     public interface IEndpointClass
     {
     }
+
     public interface IEndpointConstraintClass
     {
     }
+
     public interface IInterfaceClass
     {
     }
+
     public interface IInterfaceConstraintClass
     {
     }
+
     public interface IObjectClass
     {
     }
+
     public interface IObjectConstraintClass
     {
     }
+
     public interface IValueClass
     {
     }

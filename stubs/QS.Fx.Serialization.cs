@@ -23,6 +23,7 @@ namespace QS.Fx.Serialization
 
         public ulong Size { get; }
     }
+
     public interface ISerializable
     {
     }

@@ -5,6 +5,7 @@ namespace QS.Fx.Value.Classes.Desktop
     public interface IDesktopOperation
     {
     }
+
     public interface IDesktopState
     {
     }

@@ -5,39 +5,51 @@ namespace QS.Fx.Value.Classes
     public interface IAddressCollection<T0>
     {
     }
+
     public interface IExplorableMetadata<T0>
     {
     }
+
     public interface IMember<T0, T1, T2>
     {
     }
+
     public interface IMember<T0, T1, T2, T3>
     {
     }
+
     public interface IMembership<T0, T1>
     {
     }
+
     public interface IPropertyValue
     {
     }
+
     public interface IPropertyValues
     {
     }
+
     public interface IPropertyVersion
     {
     }
+
     public interface IRecord<T0, T1, T2, T3>
     {
     }
+
     public interface ISet<T0>
     {
     }
+
     public interface ISetChange<T0>
     {
     }
+
     public interface IText
     {
     }
+
     public interface IVersioned<T0, T1>
     {
     }

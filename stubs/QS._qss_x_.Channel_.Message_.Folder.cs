@@ -5,6 +5,7 @@ namespace QS._qss_x_.Channel_.Message_.Folder
     public interface IOperation
     {
     }
+
     public interface IState
     {
     }

@@ -5,6 +5,7 @@ namespace QS._qss_x_.Channel_.Message_.Map
     public interface IOperation
     {
     }
+
     public interface IState
     {
     }

@@ -5,6 +5,7 @@ namespace QS._qss_x_.Channel_.Message_
     public interface IColor
     {
     }
+
     public interface ICoordinates
     {
     }

@@ -5,6 +5,7 @@ namespace QS._qss_x_.Properties_.Component_.MulticastClient_
     public class Checkpoint_
     {
     }
+
     public class Message_
     {
     }

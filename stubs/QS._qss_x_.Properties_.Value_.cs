@@ -5,39 +5,51 @@ namespace QS._qss_x_.Properties_.Value_
     public class AggregateToken_
     {
     }
+
     public class Array_
     {
     }
+
     public class IdToken_
     {
     }
+
     public class KVSetToken_
     {
     }
+
     public class KVToken_
     {
     }
+
     public class MessageToken_
     {
     }
+
     public struct MsgsForEpochToken
     {
     }
+
     public class OrderToken_
     {
     }
+
     public struct PropertiesControl_
     {
     }
+
     public struct PropertyControl_
     {
     }
+
     public class ReliableMsgSetToken
     {
     }
+
     public class Round_
     {
     }
+
     public struct TokenArray_
     {
     }

@@ -5,6 +5,7 @@ namespace QS._qss_x_.Runtime_1_
     public struct UINT
     {
     }
+
     public class USET
     {
     }

@@ -5,9 +5,11 @@ namespace QS._qss_x_.Values_
     public struct SwitchMessage_
     {
     }
+
     public class TransportMessage_
     {
     }
+
     public class TransportMessage_1
     {
     }

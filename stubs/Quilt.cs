@@ -5,15 +5,19 @@ namespace Quilt.Bootstrap
     public struct BootstrapAlive
     {
     }
+
     public class BootstrapJoin
     {
     }
+
     public class BootstrapMember
     {
     }
+
     public class BootstrapMembership
     {
     }
+
     public class PatchInfo
     {
     }
@@ -24,18 +28,23 @@ namespace Quilt.Multicast
     public class DONetBuffermap
     {
     }
+
     public class DONetData
     {
     }
+
     public struct DONetMembership
     {
     }
+
     public struct DONetRequest
     {
     }
+
     public class GradientData
     {
     }
+
     public struct HeartbeatMember
     {
     }

@@ -6,14 +6,17 @@ namespace WeatherLibrary
     {
         void ReportWeather(global::MapLibrary.Location _p_0, global::WeatherLibrary.Weather _p_1);
     }
+
     public interface IWeatherSource
     {
         global::QS.Fx.Endpoint.Classes.IDualInterface<global::WeatherLibrary.IWeatherRendererOps, global::WeatherLibrary.IWeatherSourceOps> WeatherSource { get; }
     }
+
     public interface IWeatherSourceOps
     {
         void LoadWeather(global::MapLibrary.Location _p_0, bool _p_1);
     }
+
     public class Weather
     {
     }

@@ -5,16 +5,20 @@ namespace liveobjects_8.Components_
     public class Channel
     {
     }
+
     public class Channels
     {
     }
+
     public class Folder_
     {
     }
+
     public interface IChannelFolder
     {
         global::QS.Fx.Endpoint.Classes.IDualInterface<global::liveobjects_8.Components_.IOutgoing, global::liveobjects_8.Components_.IIncoming<global::QS.Fx.Object.Classes.IObject>> ChannelFolder { get; }
     }
+
     public interface IIncoming<ObjectClass>
     {
         bool Ready();
@@ -26,6 +30,7 @@ namespace liveobjects_8.Components_
         string GetXML(string _p_1, string _p_2);
         global::System.Collections.Generic.IDictionary<string, global::QS.Fx.Object.IReference<global::QS.Fx.Object.Classes.IObject>> getChildren(global::QS.Fx.Object.IReference<global::QS.Fx.Object.Classes.IObject> _p_1);
     }
+
     public interface IOutgoing
     {
         void Ready();
@@ -39,6 +44,7 @@ namespace liveobjects_8.Interfaces_
     {
         void _Whatever();
     }
+
     public interface IWhateverObject_
     {
         global::QS.Fx.Endpoint.Classes.IExportedUI UI { get; }
