@@ -43,12 +43,7 @@ namespace Host
         {
             if (!type.IsGenericTypeDefinition)
                 return type;
-            var parameters = type.GetGenericArguments();
-            var arguments = parameters.Select(p => p.GetGenericParameterConstraints().FirstOrDefault(c => c.IsInterface) ?? typeof(object)).ToArray();
-            for (int i = 0; i < arguments.Length; i++)
-                if (arguments[i].ContainsGenericParameters)
-                    arguments[i] = arguments[i].GetGenericTypeDefinition().MakeGenericType(arguments[i].GetGenericArguments().Select(a => a.IsGenericParameter ? arguments[a.GenericParameterPosition] : a).ToArray());
-            return type.MakeGenericType(arguments);
+            return type.MakeGenericType(type.GetGenericArguments().Select(p => p.GetGenericParameterConstraints().FirstOrDefault(c => c.IsInterface) ?? typeof(object)).ToArray());
         }
 
         /// <summary>The application interface a frontend or synchronizer implements, or the object interface of an object frontend.</summary>
