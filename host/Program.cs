@@ -32,13 +32,15 @@ namespace Host
             {
                 Type frontend = Runtime.Find(I000005.InterfaceFrontend, id), objectFrontend = Runtime.Find(I000005.ObjectFrontend, id);
                 var serializer = Runtime.Serializer(id);
-                if (frontend == null && objectFrontend == null && serializer == null)
+                Type backend = objectFrontend == null ? Runtime.Find(I000005.ObjectBackend, id) : null;
+                Type @object = objectFrontend != null ? Runtime.Served(objectFrontend) : backend != null ? Runtime.ObjectOf(backend) : null;
+                if (frontend == null && @object == null && serializer == null)
                 {
                     error.WriteLine(Runtime.Classes.Keys.Any(k => k.id == id) ? $"{id} has no frontend or serializer to run" : $"unknown ID: {id}");
                     return 2;
                 }
                 var method = frontend == null ? null : Runtime.Methods(Runtime.Served(frontend)).FirstOrDefault(m => m.Name == member || m.Name == "get_" + member);
-                var endpoint = objectFrontend?.GetInterfaces().SelectMany(i => i.GetProperties()).FirstOrDefault(p => p.Name == member);
+                var endpoint = @object?.GetProperties().FirstOrDefault(p => p.Name == member);
                 if (member != null && method == null && endpoint == null)
                 {
                     error.WriteLine($"unknown member of {id}: {member}");
@@ -52,8 +54,8 @@ namespace Host
                 }
                 if (frontend != null)
                     Interface(id, frontend, method, texts, output);
-                if (objectFrontend != null)
-                    Object(id, objectFrontend, endpoint, output);
+                if (@object != null)
+                    Object(id, @object, objectFrontend != null, endpoint, output);
                 if (serializer != null)
                     Serializer(id, serializer, output);
                 return 0;
@@ -99,17 +101,18 @@ namespace Host
             output.WriteLine($"  calls the target got since the synchronized call: {target.Calls.Count - before}");
         }
 
-        static void Object(string id, Type frontendType, PropertyInfo endpoint, TextWriter output)
+        /// <summary>Reads the object's endpoints through its frontend and backend, or, with no frontend, from the backend by number.</summary>
+        static void Object(string id, Type @interface, bool frontend, PropertyInfo endpoint, TextWriter output)
         {
-            var @interface = Runtime.Served(frontendType);
             output.WriteLine($"object {id}: {@interface}");
             var target = Target.Create(@interface, TextWriter.Null);
-            var frontend = Runtime.BindObject(id, target);
-            foreach (var property in endpoint != null ? new[] { endpoint } : @interface.GetProperties())
+            var bound = frontend ? Runtime.BindObject(id, target) : Runtime.BindBackend(id, target);
+            var properties = @interface.GetProperties();
+            foreach (var property in endpoint != null ? new[] { endpoint } : properties)
             {
-                var value = property.GetValue(frontend);
+                var value = frontend ? property.GetValue(bound) : ((I000007)bound).y(Array.IndexOf(properties, property));
                 bool own = target.Calls.Any(c => c.method.Name == "get_" + property.Name && ReferenceEquals(c.result, value));
-                output.WriteLine($"  {property.Name}: {Show(value)} ({(own ? "the object's own" : "not the object's")}) through frontend -> backend");
+                output.WriteLine($"  {property.Name}: {Show(value)} ({(own ? "the object's own" : "not the object's")}) through {(frontend ? "frontend -> backend" : "the backend, endpoint " + Array.IndexOf(properties, property))}");
             }
         }
 

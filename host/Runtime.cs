@@ -38,12 +38,26 @@ namespace Host
             return type == null ? null : Close(type);
         }
 
-        /// <summary>Closes a generic class with each parameter's constraint interface, or object.</summary>
+        /// <summary>
+        /// Closes a generic class: each parameter with its constraint's interface, or object, where that meets every
+        /// constraint; else with the generated assembly's class that meets them all.
+        /// </summary>
         public static Type Close(Type type)
         {
             if (!type.IsGenericTypeDefinition)
                 return type;
-            return type.MakeGenericType(type.GetGenericArguments().Select(p => p.GetGenericParameterConstraints().FirstOrDefault(c => c.IsInterface) ?? typeof(object)).ToArray());
+            return type.MakeGenericType(type.GetGenericArguments().Select(Argument).ToArray());
+        }
+
+        static Type Argument(Type parameter)
+        {
+            var constraints = parameter.GetGenericParameterConstraints();
+            var @interface = constraints.FirstOrDefault(c => c.IsInterface) ?? typeof(object);
+            bool construct = parameter.GenericParameterAttributes.HasFlag(GenericParameterAttributes.DefaultConstructorConstraint);
+            if (!construct && constraints.All(c => c == @interface))
+                return @interface;
+            return Generated.GetTypes().FirstOrDefault(t => t.IsClass && !t.IsAbstract && !t.IsGenericTypeDefinition && constraints.All(c => c.IsAssignableFrom(t))
+                && (!construct || t.GetConstructor(Type.EmptyTypes) != null)) ?? @interface;
         }
 
         /// <summary>The application interface a frontend or synchronizer implements, or the object interface of an object frontend.</summary>
@@ -101,11 +115,24 @@ namespace Host
         public static object BindObject(string id, object target)
         {
             var frontend = Activator.CreateInstance(Find(I000005.ObjectFrontend, id), true);
-            var backend = (I000007)Activator.CreateInstance(Find(I000005.ObjectBackend, id), true);
-            backend.x(target);
+            var backend = BindBackend(id, target);
             int endpoints = Served(frontend.GetType()).GetProperties().Length;
             ((I000006)frontend).x(backend, Enumerable.Range(0, endpoints).ToArray(), Enumerable.Repeat<I000009>(new Unchanged(), endpoints).ToArray());
             return frontend;
+        }
+
+        /// <summary>Binds an object backend to the object; the runtime reads its endpoint i with y(i).</summary>
+        public static I000007 BindBackend(string id, object target)
+        {
+            var backend = (I000007)Activator.CreateInstance(Find(I000005.ObjectBackend, id), true);
+            backend.x(target);
+            return backend;
+        }
+
+        /// <summary>The object type of a backend: the type of its field marked [Inspectable("object")].</summary>
+        public static Type ObjectOf(Type backend)
+        {
+            return backend.GetFields(BindingFlags.Instance | BindingFlags.NonPublic).First(f => f.GetCustomAttribute<QS.Fx.Base.InspectableAttribute>()?.Name == "object").FieldType;
         }
 
         /// <summary>The serializer's shared instance.</summary>

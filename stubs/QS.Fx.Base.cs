@@ -30,7 +30,10 @@ namespace QS.Fx.Base
     {
         public InspectableAttribute(string name)
         {
+            Name = name;
         }
+
+        public string Name { get; }
     }
 
     public class Address
