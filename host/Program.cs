@@ -110,9 +110,10 @@ namespace Host
             var properties = @interface.GetProperties();
             foreach (var property in endpoint != null ? new[] { endpoint } : properties)
             {
-                var value = frontend ? property.GetValue(bound) : ((I000007)bound).y(Array.IndexOf(properties, property));
+                int number = Array.IndexOf(properties, property);
+                var value = frontend ? property.GetValue(bound) : ((I000007)bound).y(number);
                 bool own = target.Calls.Any(c => c.method.Name == "get_" + property.Name && ReferenceEquals(c.result, value));
-                output.WriteLine($"  {property.Name}: {Show(value)} ({(own ? "the object's own" : "not the object's")}) through {(frontend ? "frontend -> backend" : "the backend, endpoint " + Array.IndexOf(properties, property))}");
+                output.WriteLine($"  {property.Name}: {Show(value)} ({(own ? "the object's own" : "not the object's")}) through {(frontend ? "frontend -> backend" : "the backend, endpoint " + number)}");
             }
         }
 
